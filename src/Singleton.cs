@@ -1,0 +1,4 @@
+public class Singleton<T>
+{
+	protected static object mInstance;
+}
