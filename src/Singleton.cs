@@ -1,4 +1,4 @@
 public class Singleton<T>
 {
-	protected static object mInstance;
+	protected static T mInstance;
 }

@@ -19,7 +19,7 @@ public class game_data : Singleton<game_data>
 	{
 		get
 		{
-			return ((game_data)(mInstance));
+			return mInstance;
 		}
 		set
 		{
