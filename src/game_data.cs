@@ -32,7 +32,6 @@ public class game_data : Singleton<game_data>
 	}
 
 	public int get_ist_weapon_no(){
-		int igensel = 1;
 				
 		
 		// The first read stores weapon 1, so the key exists afterwards and later reads return the
@@ -41,9 +40,7 @@ public class game_data : Singleton<game_data>
 			PlayerPrefs.SetInt("weapon_sel_1", 1);				
 		}
 
-		igensel = PlayerPrefs.GetInt("weapon_sel_1");
-
-		return igensel;
+		return PlayerPrefs.GetInt("weapon_sel_1");
 	}	
 
 	public void set_ist_weapon_no(int weapon_number){
